@@ -29,7 +29,7 @@ namespace CytaVel
             }
             // Any ignite-on-kill proc plays the clip once per player with a living body, then runs
             // the original effect.
-            On.RoR2.GlobalEventManager.ProcIgniteOnKill += (orig, damageReport, igniteOnKillCount, vicitimBody, attackerTeamIndex) =>
+            On.RoR2.GlobalEventManager.ProcIgniteOnKill += (orig, damageReport, igniteOnKillCount, victimBody, attackerTeamIndex) =>
             {
                 if (gyass.Value == true)
                 {
@@ -45,7 +45,7 @@ namespace CytaVel
                     }
                 }
                 // Calling orig after the sound keeps the ignite effect itself unchanged.
-                orig(damageReport, igniteOnKillCount, vicitimBody, attackerTeamIndex);
+                orig(damageReport, igniteOnKillCount, victimBody, attackerTeamIndex);
             };
 
         }
