@@ -33,8 +33,7 @@ namespace CytaVel
             {
                 if (gyass.Value == true)
                 {
-                    var pcmcs = PlayerCharacterMasterController.instances;
-                    foreach (var pcmc in pcmcs)
+                    foreach (var pcmc in PlayerCharacterMasterController.instances)
                     {
                         // Players without a master or a spawned body get no sound.
                         var body = pcmc.master ? pcmc.master.GetBody() : null;
